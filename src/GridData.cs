@@ -6,6 +6,7 @@ namespace WebApplication6
 {
     public class GridData
     {
+        private static List<GridData> _Data;
         private Guid _FarmLiabilityID;
         private decimal _Amount;
 
@@ -20,25 +21,35 @@ namespace WebApplication6
             set { _Amount = value; }
         }
 
-        /// <summary>
-        /// Builds a new list with fresh Guids on every call, so row IDs differ between calls and
-        /// never match an earlier load.
-        /// </summary>
         public static List<GridData> GetData() {
+            if (_Data != null)
+            {
+                return _Data;
+            }
             List<GridData> data = new List<GridData>();
             // One negative and one positive amount, so both currency display styles show in the
             // grid.
             data.Add(new GridData { FarmLiabilityID = System.Guid.NewGuid(), Amount = -500 });
             data.Add(new GridData { FarmLiabilityID = System.Guid.NewGuid(), Amount = 500 });
+            _Data = data;
             return data;
         }
 
         public static void UpdateData(GridData g)
         {
+            foreach (GridData row in GetData())
+            {
+                if (row.FarmLiabilityID == g.FarmLiabilityID)
+                {
+                    row.Amount = g.Amount;
+                }
+            }
         }
 
         public static void NewData(GridData g)
         {
+            g.FarmLiabilityID = Guid.NewGuid();
+            GetData().Add(g);
         }
     }
 }

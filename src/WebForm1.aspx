@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
-        <ig:WebDataGrid ID="WebDataGrid1" runat="server" DataSourceID="ObjectDataSource1" DataKeyNames="FarmLiabilityID" AutoGenerateColumns="false" AutoGenerateEditButton="true">
+        <ig:WebDataGrid ID="WebDataGrid1" runat="server" DataSourceID="ObjectDataSource1" DataKeyNames="FarmLiabilityID" AutoGenerateColumns="false" AutoGenerateEditButton="true" ShowFooter="true">
             <Columns>
                 <asp:BoundField DataField="Amount" HeaderText="Amount" DataFormatString="{0:C}" ApplyFormatInEditMode="true" />
             </Columns>
